@@ -2,11 +2,8 @@ using System;
 using System.Text;
 using Android.Runtime;
 using Android.OS;
-using Android.Views.Animations;
 using Android.Views;
 using Java.Util;
-using static Android.Views.ViewStates;
-using Android.Transitions;
 using Android.Text;
 using Java.Lang;
 using Java.Interop;
@@ -14,7 +11,7 @@ using Java.Interop;
 namespace RU.Tinkoff.Decoro {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.tinkoff.decoro']/interface[@name='Mask']"
 	[Register ("ru/tinkoff/decoro/Mask", "", "RU.Tinkoff.Decoro.IMaskInvoker")]
-	partial interface IMask : global::Android.OS.IParcelable, global::Java.Lang.IIterable {
+	public partial interface IMask : global::Android.OS.IParcelable, global::Java.Lang.IIterable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.tinkoff.decoro']/interface[@name='Mask']/method[@name='isForbidInputWhenFilled' and count(parameter)=0]"
 		[Register ("isForbidInputWhenFilled", "()Z", "GetIsForbidInputWhenFilledHandler:RU.Tinkoff.Decoro.IMaskInvoker, Tinkoff.Decoro")]
 		bool ForbidInputWhenFilled { [Register ("isForbidInputWhenFilled", "()Z", "GetIsForbidInputWhenFilledHandler:RU.Tinkoff.Decoro.IMaskInvoker, Tinkoff.Decoro")] get; [Register ("setForbidInputWhenFilled", "(Z)V", "GetSetForbidInputWhenFilled_ZHandler:RU.Tinkoff.Decoro.IMaskInvoker, Tinkoff.Decoro")] set; }

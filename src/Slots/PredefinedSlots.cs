@@ -152,7 +152,7 @@ namespace RU.Tinkoff.Decoro.Slots {
 		/// any
 		/// </java-name>
 		[global::Android.Runtime.Register ("any", "()Lru/tinkoff/decoro/slots/Slot;", "")]
-		public static global::RU.Tinkoff.Decoro.Slots.Slot? Any ()
+		public static unsafe global::RU.Tinkoff.Decoro.Slots.Slot? Any ()
 		{
 			// Per the doc comment the returned slot accepts any character slot but not hardcoded
 			// ones.
@@ -163,7 +163,7 @@ namespace RU.Tinkoff.Decoro.Slots {
 		/// digit
 		/// </java-name>
 		[global::Android.Runtime.Register ("digit", "()Lru/tinkoff/decoro/slots/Slot;", "")]
-		public static global::RU.Tinkoff.Decoro.Slots.Slot? Digit ()
+		public static unsafe global::RU.Tinkoff.Decoro.Slots.Slot? Digit ()
 		{
 			// Each call asks Java for a slot; whether the same instance is returned is decided by
 			// the Java side.
@@ -190,7 +190,7 @@ namespace RU.Tinkoff.Decoro.Slots {
 		/// maskableDigit
 		/// </java-name>
 		[global::Android.Runtime.Register ("maskableDigit", "()Lru/tinkoff/decoro/slots/Slot;", "")]
-		public static global::RU.Tinkoff.Decoro.Slots.Slot? MaskableDigit ()
+		public static unsafe global::RU.Tinkoff.Decoro.Slots.Slot? MaskableDigit ()
 		{
 			return global::Java.Lang.Object.GetObject<global::RU.Tinkoff.Decoro.Slots.Slot> (_members.StaticMethods.InvokeObjectMethod ("maskableDigit.()Lru/tinkoff/decoro/slots/Slot;", null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
