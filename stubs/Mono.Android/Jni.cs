@@ -72,7 +72,8 @@ namespace Java.Interop {
 			vm = jvm;
 		}
 
-		struct Option { public IntPtr Text; public IntPtr Extra; }
+		[StructLayout (LayoutKind.Sequential, Size = 16)]
+		struct Option { public IntPtr Text; }
 		struct InitArgs { public int Version; public int Count; public Option* Options; public byte IgnoreUnrecognized; }
 
 		// A pending Java exception is cleared and thrown as Java.Lang.Throwable with Java's toString().
