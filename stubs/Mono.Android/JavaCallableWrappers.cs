@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using System.Text;
 using Android.Runtime;
 
@@ -85,15 +83,6 @@ namespace Java.Interop {
 			return (parameters, JavaType (sig, ref i));
 		}
 
-		static RegisterAttribute? MethodReg (MethodInfo m)
-		{
-			var r = Reg (m);
-			if (r == null && m.IsSpecialName)
-				r = m.DeclaringType!.GetProperties (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-					.Where (p => p.GetMethod == m || p.SetMethod == m).Select (Reg).FirstOrDefault ();
-			return r;
-		}
-
 		static Delegate Handler (Type declaring, string connector)
 		{
 			var parts = connector.Split (':', 2);
@@ -112,13 +101,13 @@ namespace Java.Interop {
 			var overrides = new List<(RegisterAttribute Reg, Delegate Callback)> ();
 			foreach (var m in type.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
 				var baseDefinition = m.GetBaseDefinition ();
-				var r = IsBound (m.DeclaringType!) || baseDefinition == m ? null : MethodReg (baseDefinition);
+				var r = IsBound (m.DeclaringType!) || baseDefinition == m ? null : Reg (baseDefinition);
 				if (r != null)
 					overrides.Add ((r, Handler (baseDefinition.DeclaringType!, r.Connector!)));
 			}
 			foreach (var i in interfaces)
 				foreach (var m in i.GetMethods ()) {
-					var r = MethodReg (m);
+					var r = Reg (m);
 					if (r != null)
 						overrides.Add ((r, Handler (i, r.Connector!)));
 				}

@@ -78,18 +78,16 @@ namespace Java.Interop {
 
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
-			IntPtr ClassFor (Type type) => type == members.ManagedPeerType ? members.Class : JavaCallableWrappers.ClassFor (type);
-
 			// Allocates the Java object of the bound class, or of the Java callable wrapper of a
 			// managed subclass; FinishCreateInstance then runs its constructor.
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
-				return new JniObjectReference (Jni.AllocObject (ClassFor (declaringType)));
+				return new JniObjectReference (Jni.AllocObject (JavaCallableWrappers.ClassFor (declaringType)));
 			}
 
 			public void FinishCreateInstance (string constructorSignature, Android.Runtime.IJavaObject self, JniArgumentValue* parameters)
 			{
-				var cls = ClassFor (self.GetType ());
+				var cls = JavaCallableWrappers.ClassFor (self.GetType ());
 				Jni.CallVoid (self.Handle, cls, Jni.MethodId (cls, "<init>", constructorSignature), parameters);
 			}
 

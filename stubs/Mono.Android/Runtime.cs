@@ -99,13 +99,11 @@ namespace Android.Runtime {
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : Jni.NewLocalRef (value.Handle);
 
-		static IntPtr ElementClass (Type type) => JavaCallableWrappers.ClassFor (type);
-
 		public static IntPtr NewArray<T> (T[]? array)
 		{
 			if (array == null)
 				return IntPtr.Zero;
-			var result = Jni.NewObjectArray (array.Length, ElementClass (typeof (T)));
+			var result = Jni.NewObjectArray (array.Length, JavaCallableWrappers.ClassFor (typeof (T)));
 			CopyArray (array, result);
 			return result;
 		}
