@@ -94,13 +94,6 @@ namespace Android.Widget {
 				JNIEnv.DeleteLocalRef (text);
 				return s;
 			}
-			set {
-				var text = JNIEnv.NewString (value);
-				var args = stackalloc JniArgumentValue [1];
-				args [0] = new JniArgumentValue (text);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setText.(Ljava/lang/CharSequence;)V", this, args);
-				JNIEnv.DeleteLocalRef (text);
-			}
 		}
 
 		public unsafe Android.Text.IEditable? EditableText => GetObject<Android.Text.IEditable> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEditableText.()Landroid/text/Editable;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
