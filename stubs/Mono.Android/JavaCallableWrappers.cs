@@ -17,6 +17,8 @@ namespace Java.Interop {
 		static readonly Dictionary<string, List<Type>> registered = new Dictionary<string, List<Type>> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
 		static readonly List<(Delegate Callback, string Signature)> methods = new List<(Delegate, string)> ();
+		static readonly JniPeerMembers booleans = new JniPeerMembers ("java/lang/Boolean", typeof (bool));
+		static readonly JniPeerMembers integers = new JniPeerMembers ("java/lang/Integer", typeof (int));
 
 		static RegisterAttribute? Reg (MemberInfo m) => m.GetCustomAttribute<RegisterAttribute> (false);
 
@@ -160,12 +162,6 @@ namespace Java.Interop {
 			return cls;
 		}
 
-		static IntPtr Box (string className, string sig, void* value)
-		{
-			var cls = Jni.GlobalClass (className);
-			return Jni.CallObject (Jni.Static, cls, Jni.StaticMethodId (cls, "valueOf", sig), value);
-		}
-
 		// Calls the n_… delegate with (env, this, arguments): boxed primitives are unboxed, and a
 		// managed exception becomes a Java RuntimeException.
 		[UnmanagedCallersOnly]
@@ -180,9 +176,9 @@ namespace Java.Interop {
 					char kind = sig [i];
 					JavaType (sig, ref i);
 					if (kind == 'Z')
-						call.Add (Jni.CallBoolean (Jni.Virtual, element, Jni.MethodId (Jni.GlobalClass ("java/lang/Boolean"), "booleanValue", "()Z"), null));
+						call.Add (Jni.CallBoolean (Jni.Virtual, element, booleans.Id ('m', "booleanValue.()Z"), null));
 					else if (kind == 'I')
-						call.Add (Jni.CallInt (Jni.Virtual, element, Jni.MethodId (Jni.GlobalClass ("java/lang/Integer"), "intValue", "()I"), null));
+						call.Add (Jni.CallInt (Jni.Virtual, element, integers.Id ('m', "intValue.()I"), null));
 					else
 						call.Add (element);
 				}
@@ -192,10 +188,10 @@ namespace Java.Interop {
 					return IntPtr.Zero;
 				case 'Z':
 					var z = new JniArgumentValue ((bool) result!);
-					return Box ("java/lang/Boolean", "(Z)Ljava/lang/Boolean;", &z);
+					return Jni.CallObject (Jni.Static, booleans.Class, booleans.Id ('s', "valueOf.(Z)Ljava/lang/Boolean;"), &z);
 				case 'I':
 					var n = new JniArgumentValue ((int) result!);
-					return Box ("java/lang/Integer", "(I)Ljava/lang/Integer;", &n);
+					return Jni.CallObject (Jni.Static, integers.Class, integers.Id ('s', "valueOf.(I)Ljava/lang/Integer;"), &n);
 				default:
 					return (IntPtr) result!;
 				}

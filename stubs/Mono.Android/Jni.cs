@@ -14,6 +14,10 @@ namespace Java.Interop {
 		static readonly object gate = new object ();
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
 		[ThreadStatic] static IntPtr env;
+		// Method ids of the Java helpers called on every peer lookup, cached like the bindings' own.
+		static readonly JniPeerMembers javaObject = new JniPeerMembers ("java/lang/Object", typeof (Java.Lang.Object));
+		static readonly JniPeerMembers javaClass = new JniPeerMembers ("java/lang/Class", typeof (Type));
+		static readonly JniPeerMembers javaSystem = new JniPeerMembers ("java/lang/System", typeof (Environment));
 
 		// Folder of the Java callable wrappers that are compiled while the process runs.
 		internal static readonly string WrapperDir = Path.Combine (Path.GetTempPath (), "mono-acw-" + Environment.ProcessId);
@@ -91,8 +95,7 @@ namespace Java.Interop {
 
 		internal static string ToJavaString (IntPtr obj)
 		{
-			var cls = GlobalClass ("java/lang/Object");
-			return GetString (CallObject (Virtual, obj, MethodId (cls, "toString", "()Ljava/lang/String;"), null), true)!;
+			return GetString (CallObject (Virtual, obj, javaObject.Id ('m', "toString.()Ljava/lang/String;"), null), true)!;
 		}
 
 		// Global reference to the named class, found once.
@@ -219,17 +222,15 @@ namespace Java.Interop {
 
 		internal static int IdentityHashCode (IntPtr obj)
 		{
-			var system = GlobalClass ("java/lang/System");
 			var args = stackalloc IntPtr [1];
 			args [0] = obj;
-			return CallInt (Static, system, StaticMethodId (system, "identityHashCode", "(Ljava/lang/Object;)I"), args);
+			return CallInt (Static, javaSystem.Class, javaSystem.Id ('s', "identityHashCode.(Ljava/lang/Object;)I"), args);
 		}
 
 		// "java/lang/String" style name of an object's class.
 		internal static string ClassName (IntPtr cls)
 		{
-			var klass = GlobalClass ("java/lang/Class");
-			return GetString (CallObject (Virtual, cls, MethodId (klass, "getName", "()Ljava/lang/String;"), null), true)!.Replace ('.', '/');
+			return GetString (CallObject (Virtual, cls, javaClass.Id ('m', "getName.()Ljava/lang/String;"), null), true)!.Replace ('.', '/');
 		}
 	}
 }
