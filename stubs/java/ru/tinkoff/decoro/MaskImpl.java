@@ -34,17 +34,13 @@ public class MaskImpl implements Mask {
 
     public MaskImpl(Slot[] slots, boolean terminated) {
         for (Slot slot : slots) {
-            this.slots.add(new Slot(slot));
+            Slot copy = new Slot(slot);
+            copy.setValue(slot.getValue());
+            this.slots.add(copy);
         }
         initialSize = slots.length;
         this.terminated = terminated;
-        List<Character> values = new ArrayList<>();
-        for (Slot slot : slots) {
-            if (!slot.hardcoded() && slot.getValue() != null) {
-                values.add(slot.getValue());
-            }
-        }
-        setValues(values);
+        setValues(values());
     }
 
     public MaskImpl(MaskImpl mask) {
