@@ -114,6 +114,10 @@ public class MaskTests {
 		var phone = Phone ();
 		phone.InsertFront ("12345678901234");
 		Assert.Equal ("+7 (123) 456-78-90", phone.ToString ());
+
+		var passport = MaskImpl.CreateNonTerminated (PredefinedSlots.RusPassport.ToArray ());
+		passport.InsertFront ("1234567890a");
+		Assert.Equal (11, passport.Size);
 	}
 
 	[Fact]

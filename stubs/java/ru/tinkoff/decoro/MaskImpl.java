@@ -241,6 +241,9 @@ public class MaskImpl implements Mask {
                 if (terminated) {
                     break;
                 }
+                if (!growthSlot().accepts(c)) {
+                    continue;
+                }
                 slots.add(growthSlot());
             }
             if (!slots.get(target).accepts(c)) {
