@@ -241,10 +241,11 @@ public class MaskImpl implements Mask {
                 if (terminated) {
                     break;
                 }
-                if (!growthSlot().accepts(c)) {
+                Slot grown = growthSlot();
+                if (!grown.accepts(c)) {
                     continue;
                 }
-                slots.add(growthSlot());
+                slots.add(grown);
             }
             if (!slots.get(target).accepts(c)) {
                 continue;
