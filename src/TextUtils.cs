@@ -79,9 +79,9 @@ public partial class TextUtils : global::Java.Lang.Object {
 	public static bool IsEmpty (string str)
 	{
 		// Null stays null, so Java receives a null CharSequence rather than an empty string.
-		var ls_str = str == null ? null : new Java.Lang.String (str);
-		var __ret = IsEmpty ((Java.Lang.ICharSequence?) ls_str);
-		ls_str?.Dispose ();
+		var jls_str = str == null ? null : new Java.Lang.String (str);
+		var __ret = IsEmpty (jls_str);
+		jls_str?.Dispose ();
 		return __ret;
 	}
 
